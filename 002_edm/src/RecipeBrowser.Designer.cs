@@ -23,6 +23,7 @@ namespace edm {
 			// 
 			// listBoxReseptit
 			// 
+			this.listBoxReseptit.DisplayMember = "Nimi";
 			this.listBoxReseptit.FormattingEnabled = true;
 			this.listBoxReseptit.Location = new Point(98, 57);
 			this.listBoxReseptit.Name = "listBoxReseptit";
@@ -37,6 +38,7 @@ namespace edm {
 			this.Controls.Add(this.listBoxReseptit);
 			this.Name = "edm";
 			this.Text = "Form1";
+			this.Load += new System.EventHandler(this.edm_Load);
 			this.ResumeLayout(false);
 		}
 	}

@@ -17,12 +17,12 @@ namespace edm {
 		}
 		private void edm_Load(object sender, EventArgs e)
 		{
-			// The join yields one row per matching Liittyy entry, so a recipe with three links
-			// appears three times; recipes with none are left out.
-			this.reseptit.DataSource = from r in this.Ctx.Resepti
+			// The join yields one row per matching Liittyy entry, so Distinct lists a recipe with
+			// three links once; recipes with none are left out.
+			this.reseptit.DataSource = (from r in this.Ctx.Resepti
 			from p in Ctx.Liittyy
 			where p.Resepti_ReseptiID == r.ReseptiID
-			select r;
+			select r).Distinct();
 			listBoxReseptit.DataSource = this.reseptit;
 		}
 	}

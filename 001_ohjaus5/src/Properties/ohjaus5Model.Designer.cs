@@ -1,3 +1,11 @@
+[assembly: global::System.Data.Objects.DataClasses.EdmSchemaAttribute()]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ohjaus5Model", "Liittyy_AineID", "Aine", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ohjaus5.Aine), "Liittyy", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ohjaus5.Liittyy), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ohjaus5Model", "Liittyy_Lyhenne", "Yksikko", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ohjaus5.Yksikko), "Liittyy", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ohjaus5.Liittyy), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ohjaus5Model", "Liittyy_ReseptiID", "Resepti", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ohjaus5.Resepti), "Liittyy", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ohjaus5.Liittyy), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ohjaus5Model", "Ohje_ReseptiID", "Resepti", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ohjaus5.Resepti), "Ohje", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ohjaus5.Ohje), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ohjaus5Model", "Resepti_RuokalajiID", "Ruokalaji", global::System.Data.Metadata.Edm.RelationshipMultiplicity.One, typeof(ohjaus5.Ruokalaji), "Resepti", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ohjaus5.Resepti), true)]
+[assembly: global::System.Data.Objects.DataClasses.EdmRelationshipAttribute("ohjaus5Model", "ReseptiAine", "Resepti", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ohjaus5.Resepti), "Aine", global::System.Data.Metadata.Edm.RelationshipMultiplicity.Many, typeof(ohjaus5.Aine))]
+
 namespace ohjaus5.Properties {
     
     
