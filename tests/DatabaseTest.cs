@@ -4,7 +4,7 @@ namespace ohjaus5.Tests
 {
 	/// <summary>
 	/// Each test starts from the README's database emptied, readies the schema stand-in as Program.Main does,
-	/// and reads the program's own settings (002_edm/App.config).
+	/// and reads the program's own settings (edm/App.config).
 	/// </summary>
 	public abstract class DatabaseTest
 	{
